@@ -6,6 +6,7 @@ namespace ClassLibrary
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.ModelConfiguration.Conventions;
 
     public class test_01Entities : DbContext
     {
@@ -16,7 +17,11 @@ namespace ClassLibrary
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Entity<Student>().HasKey(e => e.ST_ID);
+            modelBuilder.Entity<ST_Score>().HasKey(e => e.ST_ID);
+            modelBuilder.Entity<Homework>().HasKey(e => e.ST_ID);
+            modelBuilder.Entity<Table_1>().HasKey(e => e.Account);
         }
 
         public virtual DbSet<Homework> Homework { get; set; }

@@ -1,0 +1,7 @@
+namespace ClassLibrary
+{
+    public class Homework
+    {
+        public string ST_ID { get; set; }
+    }
+}
