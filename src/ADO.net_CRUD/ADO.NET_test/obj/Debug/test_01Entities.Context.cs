@@ -1,6 +1,3 @@
-using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
-
 namespace ClassLibrary
 {
     using System.Data.Entity;
